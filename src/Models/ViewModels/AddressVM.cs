@@ -1,0 +1,16 @@
+using System;
+using System.Web;
+namespace WebApplication1.Models.ViewModels
+{
+    public class AddressVM
+    {
+        public int addressid { get; set; }
+        public Nullable<int> customerid { get; set; }
+        public string streetaddress { get; set; }
+        public string aptnumber { get; set; }
+        public string country { get; set; }
+        public string state { get; set; }
+        public string addresstype { get; set; }
+
+    }
+}

@@ -1,0 +1,16 @@
+using System;
+using System.Web;
+
+namespace WebApplication1.Models.ViewModels
+{
+    public class OrderVM
+        {
+        public int id { get; set; }
+        public Nullable<int> productid { get; set; }
+        public Nullable<int> cartid { get; set; }
+        public Nullable<int> quantity { get; set; }
+
+        public virtual cart cart { get; set; }
+        public virtual product product { get; set; }
+    }
+}
