@@ -1,0 +1,7 @@
+namespace WebApplication1.Models
+{
+    public class customer
+    {
+        public int id { get; set; }
+    }
+}
