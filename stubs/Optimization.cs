@@ -60,8 +60,9 @@ namespace System.Web.Optimization
                        from include in bundle.includes
                        let folder = VirtualPathUtility.GetDirectory(include)
                        let pattern = "^" + Regex.Escape(Path.GetFileName(include)).Replace(@"\{version}", @"[\d.]+").Replace(@"\*", ".*") + "$"
-                       where Directory.Exists(HostingEnvironment.MapPath(folder))
-                       from file in Directory.GetFiles(HostingEnvironment.MapPath(folder)).Select(Path.GetFileName).OrderBy(f => f)
+                       let directory = HostingEnvironment.MapPath(folder)
+                       where Directory.Exists(directory)
+                       from file in Directory.GetFiles(directory).Select(Path.GetFileName).OrderBy(f => f)
                        where Regex.IsMatch(file, pattern)
                        select string.Format(bundle.tag, VirtualPathUtility.ToAbsolute(folder + file));
             return new HtmlString(string.Join("\n", tags));
