@@ -1,5 +1,4 @@
 using System;
-using System.Linq;
 using System.Web.Mvc;
 using WebApplication1.Models;
 using WebApplication1.Models.ViewModels;
@@ -12,11 +11,13 @@ namespace WebApplication1.Controllers
 
         public CartVM guestCustomer()
         {
-            var guestcart = db.carts.FirstOrDefault(c => c.customerid == null);
+            var session = System.Web.HttpContext.Current.Session;
+            var guestcart = db.carts.Find(session["cartid"] ?? 0);
             if (guestcart == null)
             {
                 guestcart = db.carts.Add(new cart { datecreated = DateTime.Now });
                 db.SaveChanges();
+                session["cartid"] = guestcart.id;
             }
             return new CartVM
             {
